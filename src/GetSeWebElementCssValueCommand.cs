@@ -25,5 +25,20 @@ namespace SePSX.Commands
         {
         }
         #endregion
+
+        [Parameter(Mandatory = true)]
+        public string PropertyName { get; set; }
+
+        protected override void ProcessRecord()
+        {
+            try
+            {
+                WriteObject(FindElement().GetCssValue(PropertyName));
+            }
+            catch (WebDriverException e)
+            {
+                ThrowTerminatingError(new ErrorRecord(e, "CssValue", ErrorCategory.ObjectNotFound, Id));
+            }
+        }
     }
 }
